@@ -4,13 +4,13 @@ using UnityEngine;
 
 var bus1 = new GameObject();
 var bus2 = new GameObject();
-var rytarrow = new GameObject();
-var leftarr = new GameObject();
+var rightArrow = new GameObject();
+var leftArrow = new GameObject();
 bus2.SetActive(false);
-leftarr.SetActive(false);
-var left = new leftarrow { rytarrow = rytarrow, leftarr = leftarr, bus1 = bus1, bus2 = bus2 };
-var right = new rightarrow { rytarrow = rytarrow, leftarrow = leftarr, bus1 = bus1, bus2 = bus2 };
-var shown = new[] { (leftarr, "<"), (bus1, "bus1"), (bus2, "bus2"), (rytarrow, ">") };
+leftArrow.SetActive(false);
+var left = new leftarrow { rytarrow = rightArrow, leftarr = leftArrow, bus1 = bus1, bus2 = bus2 };
+var right = new rightarrow { rytarrow = rightArrow, leftarrow = leftArrow, bus1 = bus1, bus2 = bus2 };
+var shown = new[] { (leftArrow, "<"), (bus1, "bus1"), (bus2, "bus2"), (rightArrow, ">") };
 foreach (var word in args)
 {
     if (word == "left") left.OnMouseDown();
